@@ -1,0 +1,41 @@
+using System;
+using System.Text;
+using System.IO;
+using System.Runtime.Serialization.Json;
+
+namespace QUAVEVEX
+{
+    /// <summary>
+    /// Builds the "productConfig" request from a session id, a serial number and an initial
+    /// password.
+    /// </summary>
+    public class ProductConfigClass
+    {
+        static public string WriteFromObject(string newsessionid, string newserialNumber, string newinitPwd)
+        {
+            string jsonstr;
+            try
+            {
+                RegistproductConfig productConfig = new RegistproductConfig(newsessionid, newserialNumber, newinitPwd);
+                RegistRequestproductConfig registRequestuser = new RegistRequestproductConfig();
+                // The envelope always carries one record in posts.
+                registRequestuser.posts = new RegistproductConfig[] { productConfig };
+                registRequestuser.request = "productConfig";
+
+                MemoryStream stream1 = new MemoryStream();
+                DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestproductConfig));
+                ser.WriteObject(stream1, registRequestuser);
+                byte[] dataBytes = stream1.ToArray();
+                stream1.Close();
+                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
+                return jsonstr;
+            }
+            catch (Exception ex)
+            {
+                // Failure yields an empty string, so callers must check for "".
+                jsonstr = "";
+                return jsonstr;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Diagnostics;
+using Microsoft.Win32;
+
+namespace QUAVEVEX
+{
+    class ziprar
+    {
+         /// <summary>  
+        /// 解压Rar格式的文件  
+        /// </summary>  
+        /// <param name="unRarPatch">解压路径</param>  
+        /// <param name="rarPatch">rar文件路径</param>  
+        public static string unCompressRAR(string unRarPatch, string rarPatch, string rarName)
+        {
+            try
+            {
+                // When the path contains "../", its last three characters are dropped. That
+                // directory is then deleted with all contents before extraction, e.g. "out../"
+                // gives "out". Delete failures are ignored.
+                if (unRarPatch.Contains("../"))
+                {
+                    string tmppath = "";
+                    tmppath = unRarPatch.Substring(0, unRarPatch.Length - 3);
+                    DirectoryInfo dir2 = new DirectoryInfo(tmppath);
+                    if (dir2.Exists)
+                    {
+                        try
+                        {
+                            dir2.Delete(true);
+                        }
+                        catch (Exception ex)
+                        {
+
+                        }
+                    }
+                }
+                if (!Directory.Exists(unRarPatch))
+                {
+                    Directory.CreateDirectory(unRarPatch);
+                }
+
+                  // The extractor is found relative to the process's current directory.
+                  string unRARexe = Environment.CurrentDirectory+ "\\7ZA\\HaoZipC.exe";
+                // Double quotes are stripped so each path stays one quoted argument.
+                string Parameters = " x \"" + (rarPatch + rarName).Replace("\"", "") + "\" -y -sn -aoa -o\"" + unRarPatch.Replace("\"", "") + "\"";
+                ProcessStartInfo startInfo = new ProcessStartInfo();
+                startInfo.FileName = unRARexe;
+                startInfo.Arguments = Parameters;
+                startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                startInfo.WorkingDirectory = rarPatch;
+
+                    Process process = new Process();
+                    process.StartInfo = startInfo;
+                    process.Start();
+                    // Waits so the returned path points at finished output.
+                    process.WaitForExit();
+                    process.Close();
+            }
+            catch (Exception ext)
+            {
+                throw ext;
+            }
+            return unRarPatch;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Text;
+using System.IO;
+using System.Runtime.Serialization.Json;
+
+namespace QUAVEVEX
+{
+    /// <summary>
+    /// Builds the "disSerial" request from a session id and a serial number.
+    /// </summary>
+    public class disSerialClass
+    {
+        static public string WriteFromObject(string newsessionid,string newserialNumber)
+        {
+            string jsonstr;
+            try
+            {
+                RegistdisSerial registDisserial = new RegistdisSerial(newsessionid,newserialNumber);
+                RegistRequestdisSerial registRequestuser = new RegistRequestdisSerial();
+                // The envelope always carries one record in posts.
+                registRequestuser.posts = new RegistdisSerial[] { registDisserial };
+                registRequestuser.request = "disSerial";
+
+                MemoryStream stream1 = new MemoryStream();
+                DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestdisSerial));
+                ser.WriteObject(stream1, registRequestuser);
+                byte[] dataBytes = stream1.ToArray();
+                stream1.Close();
+                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
+                return jsonstr;
+            }
+            catch (Exception ex)
+            {
+                // Failure yields an empty string instead of throwing.
+                jsonstr = "";
+                return jsonstr;
+            }
+        }
+    }
+}

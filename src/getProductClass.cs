@@ -1,0 +1,60 @@
+using System;
+using System.Text;
+using System.IO;
+using System.Runtime.Serialization.Json;
+
+namespace QUAVEVEX
+{
+    /// <summary>
+    /// Builds the "getProduct" request for an id and parses its reply.
+    /// </summary>
+    public class getProductClass
+    {
+        static public string WriteFromObject(string newid)
+        {
+            string jsonstr;
+            try
+            {
+                RegistgetProduct registResetpw = new RegistgetProduct(newid);
+                RegistRequestgetProduct registRequestuser = new RegistRequestgetProduct();
+                // The envelope always carries one record in posts.
+                registRequestuser.posts = new RegistgetProduct[] { registResetpw };
+                registRequestuser.request = "getProduct";
+
+                MemoryStream stream1 = new MemoryStream();
+                DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestgetProduct));
+                ser.WriteObject(stream1, registRequestuser);
+                byte[] dataBytes = stream1.ToArray();
+                stream1.Close();
+                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
+                return jsonstr;
+            }
+            catch (Exception ex)
+            {
+                // Failure yields an empty string instead of throwing.
+                jsonstr = "";
+                return jsonstr;
+            }
+        }
+
+        /// <summary>
+        /// A parse error or null input returns the default-constructed result. Its result array is
+        /// then left null.
+        /// </summary>
+        static public ResultRequestgetProduct ReadToObject(string json)
+        {
+            ResultRequestgetProduct jsonObject = new ResultRequestgetProduct();
+            try
+            {
+                MemoryStream mStream = new MemoryStream(Encoding.UTF8.GetBytes(json));
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(jsonObject.GetType());
+                jsonObject = serializer.ReadObject(mStream) as ResultRequestgetProduct;
+                mStream.Close();
+            }
+            catch (Exception exception)
+            {
+            }
+            return jsonObject;
+        }
+    }
+}

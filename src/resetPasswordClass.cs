@@ -1,0 +1,40 @@
+using System;
+using System.Text;
+using System.IO;
+using System.Runtime.Serialization.Json;
+
+namespace QUAVEVEX
+{
+    /// <summary>
+    /// Builds the "resetPassword" request from an id and the new password.
+    /// </summary>
+    public class resetPasswordClass
+    {
+        static public string WriteFromObject(string newid, string newpass)
+        {
+            string jsonstr;
+            try
+            {
+                RegistresetPassword registResetpw = new RegistresetPassword(newid,newpass);
+                RegistRequestresetPassword registRequestuser = new RegistRequestresetPassword();
+                // The envelope always carries one record in posts.
+                registRequestuser.posts = new RegistresetPassword[] { registResetpw };
+                registRequestuser.request = "resetPassword";
+
+                MemoryStream stream1 = new MemoryStream();
+                DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestresetPassword));
+                ser.WriteObject(stream1, registRequestuser);
+                byte[] dataBytes = stream1.ToArray();
+                stream1.Close();
+                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
+                return jsonstr;
+            }
+            catch (Exception ex)
+            {
+                // Failure yields an empty string instead of throwing.
+                jsonstr = "";
+                return jsonstr;
+            }
+        }
+    }
+}
