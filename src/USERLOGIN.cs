@@ -5,7 +5,6 @@ using System.IO;
 using System.IO.Ports;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraBars;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 
@@ -22,7 +21,7 @@ namespace QUAVEVEX
       public static string loginuserPassword = "";
       public static string testlogftp = "";
      public static   RegistForm reg;
-    public static   RegistItem regitem;
+    public static   RegistForm regitem;
    public static   ForgetPassword forp;
     public static int con =0;
     public static int confor = 0;
@@ -182,7 +181,7 @@ namespace QUAVEVEX
            
             if( regitem == null)
             {
-                regitem = new RegistItem();
+                regitem = new RegistForm();
                 con = 1;
             }
             // When con is 2, the form is replaced with a new instance before it is shown.
@@ -196,7 +195,7 @@ namespace QUAVEVEX
                 if (regitem != null)
                 regitem.Close();
                 regitem = null;
-                regitem = new RegistItem();
+                regitem = new RegistForm();
                 regitem.Owner = this;
                 regitem.ShowDialog();
             }

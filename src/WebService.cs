@@ -522,6 +522,221 @@ namespace QUAVEVEX
 
 
 
+    #region 用户登录请求类
+    /// <summary>
+    /// Sign-in item: the login name and the password, sent in RegistRequestUserLogin.posts.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute]//请求源头
+    public class RegistUserLogin
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public string loginName { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public string password { get; set; }
+
+        /// <summary>
+        /// 用户登录实体类
+        /// </summary>
+        public RegistUserLogin(string newloginName, string newpassword)
+        {
+            this.loginName = newloginName;
+            this.password = newpassword;
+        }
+
+    }
+
+    /// <summary>
+    /// 请求头
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute]
+    public class RegistRequestUserLogin
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public string request;
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public RegistUserLogin[] posts;
+    }
+    #endregion
+
+    #region 序列号验证请求类
+    /// <summary>
+    /// Serial check item: the serial number and the MD5 of its serial password, sent in RegistRequestSerialLogin.posts.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute]//请求源头
+    public class RegistSerialLogin
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public string serialNumber { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public string initPwd { get; set; }
+
+        /// <summary>
+        /// 序列号验证实体类
+        /// </summary>
+        public RegistSerialLogin(string newserialNumber, string newinitPwd)
+        {
+            this.serialNumber = newserialNumber;
+            this.initPwd = newinitPwd;
+        }
+
+    }
+
+    /// <summary>
+    /// 请求头
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute]
+    public class RegistRequestSerialLogin
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public string request;
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public RegistSerialLogin[] posts;
+    }
+    #endregion
+
+    #region 用户注册
+    /// <summary>
+    /// One account registration: the 28 values of RegUserClass.WriteFromObject in that order, the serial number and its initPwd last.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute]//请求源头
+    public class RegistUser
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public string result { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public string loginName { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 3)]
+        public string password { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 4)]
+        public string email { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 5)]
+        public string phone { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 6)]
+        public string address { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 7)]
+        public string businessType { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 8)]
+        public string purchaseChannel { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 9)]
+        public string purchaseReason { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 10)]
+        public string purchaseReasonDescription { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 11)]
+        public string learnAbout { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 12)]
+        public string learnAboutDescription { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 13)]
+        public string favoriteMagazine { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 14)]
+        public string favoriteMagazineDescription { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 15)]
+        public string anyOther { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 16)]
+        public string anyOtherDescription { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 17)]
+        public string receiveEmail { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 18)]
+        public string notifiedUpdate { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 19)]
+        public string receiveCatalog { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 20)]
+        public string Comment { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 21)]
+        public string username { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 22)]
+        public string city { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 23)]
+        public string province { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 24)]
+        public string country { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 25)]
+        public string zipcode { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 26)]
+        public string fax { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 27)]
+        public string serialnumber { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 28)]
+        public string initPwd { get; set; }
+
+        /// <summary>
+        /// 注册用户实体类
+        /// </summary>
+        public RegistUser(string newresult, string newloginName, string newpassword, string newemail, string newphone, string newaddress, string newbusinessType, string newpurchaseChannel, string newpurchaseReason, string newpurchaseReasonDescription, string newlearnAbout, string newlearnAboutDescription, string newfavoriteMagazine, string newfavoriteMagazineDescription, string newanyOther, string newanyOtherDescription, string newreceiveEmail, string newnotifiedUpdate, string newreceiveCatalog, string newComment, string newusername, string newcity, string newprovince, string newcountry, string newzipcode, string newfax, string newserialnumber, string initPwd)
+        {
+            this.result = newresult;
+            this.loginName = newloginName;
+            this.password = newpassword;
+            this.email = newemail;
+            this.phone = newphone;
+            this.address = newaddress;
+            this.businessType = newbusinessType;
+            this.purchaseChannel = newpurchaseChannel;
+            this.purchaseReason = newpurchaseReason;
+            this.purchaseReasonDescription = newpurchaseReasonDescription;
+            this.learnAbout = newlearnAbout;
+            this.learnAboutDescription = newlearnAboutDescription;
+            this.favoriteMagazine = newfavoriteMagazine;
+            this.favoriteMagazineDescription = newfavoriteMagazineDescription;
+            this.anyOther = newanyOther;
+            this.anyOtherDescription = newanyOtherDescription;
+            this.receiveEmail = newreceiveEmail;
+            this.notifiedUpdate = newnotifiedUpdate;
+            this.receiveCatalog = newreceiveCatalog;
+            this.Comment = newComment;
+            this.username = newusername;
+            this.city = newcity;
+            this.province = newprovince;
+            this.country = newcountry;
+            this.zipcode = newzipcode;
+            this.fax = newfax;
+            this.serialnumber = newserialnumber;
+            this.initPwd = initPwd;
+        }
+
+    }
+
+    /// <summary>
+    /// 请求头
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute]
+    public class RegistRequestuser
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public string request;
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public RegistUser[] posts;
+    }
+    #endregion
+
     #region 注册用户返回结果
 
     /// <summary>
