@@ -144,11 +144,7 @@ namespace QUAVEVEX
                 }
                 else
                 {
-                    MD5CryptoServiceProvider get_md5 = new MD5CryptoServiceProvider();
-                    string Data_SerialPassword = BitConverter.ToString(
-                    get_md5.ComputeHash(System.Text.Encoding.Default.GetBytes(input_serialPassword)));
-                    Data_SerialPassword = Data_SerialPassword.Replace("-", "");
-                    Data_SerialPassword = Data_SerialPassword.ToLower();
+                    string Data_SerialPassword = serialmd5(input_serialPassword);
                     data = SerialLoginClass.WriteFromObject(input_serialNumber, Data_SerialPassword);
                     if (data != "")
                     {
@@ -239,6 +235,19 @@ namespace QUAVEVEX
                 }
             }
 
+        }
+
+        /// <summary>
+        /// The serial password as the service takes it: its MD5 in lower-case hex.
+        /// </summary>
+        public static string serialmd5(string input_serialPassword)
+        {
+            MD5CryptoServiceProvider get_md5 = new MD5CryptoServiceProvider();
+            string Data_SerialPassword = BitConverter.ToString(
+            get_md5.ComputeHash(System.Text.Encoding.Default.GetBytes(input_serialPassword)));
+            Data_SerialPassword = Data_SerialPassword.Replace("-", "");
+            Data_SerialPassword = Data_SerialPassword.ToLower();
+            return Data_SerialPassword;
         }
 
         private void RESET_Click(object sender, EventArgs e)
