@@ -50,7 +50,7 @@ namespace QUAVEVEX
                 startInfo.FileName = unRARexe;
                 startInfo.Arguments = Parameters;
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                startInfo.WorkingDirectory = rarPatch;
+                startInfo.WorkingDirectory = Path.GetFullPath(rarPatch);
 
                     Process process = new Process();
                     process.StartInfo = startInfo;
