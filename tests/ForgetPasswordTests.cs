@@ -9,14 +9,19 @@ namespace QUAVEVEX.Tests
         public void ForgetPictureOpensTheDialogAndItsArrowHidesIt()
         {
             USERLOGIN login = new USERLOGIN();
+            login.Show();
             List<ForgetPassword> shown = new List<ForgetPassword>();
             Ui.Answer(() => Ui.Click(login, "pictureEdit1_Click"), form =>
             {
-                shown.Add((ForgetPassword)form);
-                Ui.Click(form, "pictureEdit2_Click");
+                if (form is ForgetPassword)
+                {
+                    shown.Add((ForgetPassword)form);
+                    Ui.Click(form, "pictureEdit2_Click");
+                }
             });
             Assert.Same(USERLOGIN.forp, Assert.Single(shown));
             Assert.False(USERLOGIN.forp.Visible);
+            Assert.True(login.Enabled);
             login.Dispose();
         }
 

@@ -18,7 +18,12 @@ namespace QUAVEVEX.Tests
         {
             File.Delete("user.tmp");
             USERLOGIN.resultusersession = "";
-            return Ui.Answer(() => typeof(USERLOGIN).Assembly.EntryPoint.Invoke(null, null), onForm);
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            return Ui.Answer(() => typeof(USERLOGIN).Assembly.EntryPoint.Invoke(null, null), form =>
+            {
+                if (!before.Contains(form))
+                    onForm(form);
+            });
         }
 
         [Fact]

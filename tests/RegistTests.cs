@@ -49,17 +49,22 @@ namespace QUAVEVEX.Tests
         public void BackArrowHidesTheFormAndRegisterOpensANewOne()
         {
             USERLOGIN login = new USERLOGIN();
+            login.Show();
             USERLOGIN.regitem = null;
             List<RegistForm> shown = new List<RegistForm>();
             for (int i = 0; i < 2; i++)
             {
                 Ui.Answer(() => Ui.Click(login, "regist_Click"), form =>
                 {
-                    shown.Add((RegistForm)form);
-                    Ui.Click(form, "pictureEdit2_Click");
+                    if (form is RegistForm)
+                    {
+                        shown.Add((RegistForm)form);
+                        Ui.Click(form, "pictureEdit2_Click");
+                    }
                 });
                 Assert.Equal(2, USERLOGIN.con);
                 Assert.False(USERLOGIN.regitem.Visible);
+                Assert.True(login.Enabled);
             }
             Assert.Equal(2, shown.Distinct().Count());
             Assert.Same(shown[1], USERLOGIN.regitem);

@@ -65,6 +65,17 @@ namespace DevExpress.XtraSplashScreen
         public virtual void ProcessCommand(Enum cmd, object arg)
         {
         }
+
+        /// <summary>
+        /// Hiding a modal one ends its dialog, as on Windows; Mono would leave the other windows
+        /// disabled.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (!Visible && Modal)
+                DialogResult = DialogResult.Cancel;
+            base.OnVisibleChanged(e);
+        }
     }
 }
 
