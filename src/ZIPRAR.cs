@@ -44,11 +44,10 @@ namespace QUAVEVEX
 
                   // The extractor is found relative to the process's current directory.
                   string unRARexe = Environment.CurrentDirectory+ "\\7ZA\\HaoZipC.exe";
-                // A full path, so a trailing backslash that Mono maps to "/" does not escape the
-                // closing quote below.
-                unRarPatch = Path.GetFullPath(unRarPatch);
-                // Double quotes are stripped so each path stays one quoted argument.
-                string Parameters = " x \"" + (rarPatch + rarName).Replace("\"", "") + "\" -y -sn -aoa -o\"" + unRarPatch.Replace("\"", "") + "\"";
+                // Double quotes are stripped so each path stays one quoted argument. The folder goes
+                // as a full path, so a trailing backslash (mapped to "/" under Mono) does not escape
+                // its closing quote.
+                string Parameters = " x \"" + (rarPatch + rarName).Replace("\"", "") + "\" -y -sn -aoa -o\"" + Path.GetFullPath(unRarPatch).Replace("\"", "") + "\"";
                 ProcessStartInfo startInfo = new ProcessStartInfo();
                 startInfo.FileName = unRARexe;
                 startInfo.Arguments = Parameters;
