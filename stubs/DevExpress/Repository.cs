@@ -150,7 +150,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public RepositoryItemButtonEdit() { Buttons = new EditorButtonCollection(); }
+        public RepositoryItemButtonEdit() : this(null) { }
 
         public RepositoryItemButtonEdit(Control owner) : base(owner) { Buttons = new EditorButtonCollection(); }
 
