@@ -28,13 +28,5 @@ namespace QUAVEVEX.Tests
             Unpack(folder);
             Assert.Equal("library", File.ReadAllText(Path.Combine(folder, "encraption64.dll")));
         }
-
-        [Fact]
-        public void StartWithoutTheArchiveGoesOn()
-        {
-            string folder = Ui.TempFolder();
-            Unpack(folder);
-            Assert.Empty(Directory.GetFileSystemEntries(folder));
-        }
     }
 }

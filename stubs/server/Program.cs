@@ -1,5 +1,5 @@
 // Stand-in for the maker's web service, which can't be had here. It answers every address that
-// the client uses (../shared/service.md has the table), routed by the last part of the address,
+// the client uses, routed by the last part of the address,
 // on 127.0.0.1 at the port given at its start:
 //   server --port N --ftpdir DIR --ftpuser USER --ftppass PASS
 // It starts with no accounts and keeps accounts, sessions, serials and feedback in memory. The
