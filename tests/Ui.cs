@@ -45,14 +45,9 @@ namespace QUAVEVEX.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (form.Name == "XtraMessageBox")
+                    if (form.GetType().Name == "MessageBoxForm")
                     {
-                        said.Add(form.Controls.OfType<Label>().First().Text);
-                        form.Controls.OfType<Button>().First().PerformClick();
-                    }
-                    else if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        // Mono's own message box, which the program shows on a failure.
+                        // Mono's own message box, which XtraMessageBox shows too.
                         said.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                         form.Close();
                     }
