@@ -2,7 +2,7 @@
 // the client uses, routed by the last part of the address,
 // on 127.0.0.1 at the port given at its start:
 //   server --port N --ftpdir DIR --ftpuser USER --ftppass PASS
-// It starts with no accounts and keeps accounts, sessions, serials and feedback in memory. The
+// It starts with no accounts and keeps accounts, sessions and serials in memory. The
 // serial with its serial password is the device's proof of purchase: checklogin and productConfig
 // never accept it. fileList lists the files of DIR, the folder that the FTP server serves, and
 // ftpinfo answers with the FTP login given at the start.
@@ -25,7 +25,6 @@ namespace Server
         readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
         readonly Dictionary<string, Account> sessions = new Dictionary<string, Account>();
         readonly Dictionary<string, Dictionary<string, string>> serials = new Dictionary<string, Dictionary<string, string>>();
-        readonly List<Dictionary<string, string>> feedback = new List<Dictionary<string, string>>();
         int nextId = 1;
 
         public Service(string ftpdir, string ftpuser, string ftppass)
@@ -133,10 +132,7 @@ namespace Server
                     account = Session(post, "sessionid");
                     return Code(account != null && account.serials.Remove(Get(post, "serialNumber")));
                 case "feedback":
-                    if (Session(post, "id") == null)
-                        return Code(false);
-                    feedback.Add(post);
-                    return Code(true);
+                    return Code(Session(post, "id") != null);
                 case "userLogout":
                     return Code(sessions.Remove(Get(post, "id")));
             }
