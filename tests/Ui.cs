@@ -45,9 +45,14 @@ namespace QUAVEVEX.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (form.GetType().Name == "MessageBoxForm")
+                    if (form.Name == "XtraMessageBox")
                     {
-                        // Mono's own message box, which XtraMessageBox shows too.
+                        said.Add(form.Controls.OfType<Label>().First().Text);
+                        form.Controls.OfType<Button>().First().PerformClick();
+                    }
+                    else if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        // Mono's own message box, which the program shows on a failure.
                         said.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
                         form.Close();
                     }

@@ -144,7 +144,27 @@ namespace DevExpress.XtraEditors
     {
         public static DialogResult Show(string text)
         {
-            return MessageBox.Show(text);
+            using (Form box = new Form())
+            {
+                Label message = new Label();
+                Button ok = new Button();
+                box.Name = "XtraMessageBox";
+                box.FormBorderStyle = FormBorderStyle.FixedDialog;
+                box.StartPosition = FormStartPosition.CenterScreen;
+                box.MinimizeBox = false;
+                box.MaximizeBox = false;
+                box.ClientSize = new Size(320, 110);
+                message.Text = text;
+                message.Location = new Point(12, 12);
+                message.Size = new Size(296, 50);
+                ok.Text = "OK";
+                ok.DialogResult = DialogResult.OK;
+                ok.Location = new Point(233, 72);
+                box.Controls.Add(message);
+                box.Controls.Add(ok);
+                box.AcceptButton = ok;
+                return box.ShowDialog();
+            }
         }
     }
 }
