@@ -138,7 +138,8 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A message box: the text and an OK button, shown modally.
+    /// A message box: the text and an OK button, shown modally. It is a form of its own, not Mono's
+    /// MessageBox, which ends the program when I is pressed on a box that has no Ignore button.
     /// </summary>
     public static class XtraMessageBox
     {
