@@ -17,10 +17,10 @@ namespace QUAVEVEX
         {
             try
             {
-                // When the path contains "../", its last three characters are dropped. That
+                // When the path ends with "../", those three characters are dropped. That
                 // directory is then deleted with all contents before extraction, e.g. "out../"
                 // gives "out". Delete failures are ignored.
-                if (unRarPatch.Contains("../"))
+                if (unRarPatch.EndsWith("../"))
                 {
                     string tmppath = "";
                     tmppath = unRarPatch.Substring(0, unRarPatch.Length - 3);
@@ -59,7 +59,12 @@ namespace QUAVEVEX
                     process.Start();
                     // Waits so the returned path points at finished output.
                     process.WaitForExit();
+                    int exitCode = process.ExitCode;
                     process.Close();
+                    // A failed extraction of an archive that is there is an error; a missing
+                    // archive is passed over, as the start's own libraries may not be shipped.
+                    if (exitCode != 0 && File.Exists(rarPatch + rarName))
+                        throw new Exception("Unpack Error: " + rarName);
             }
             catch (Exception ext)
             {
