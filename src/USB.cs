@@ -51,15 +51,13 @@ namespace QUAVEVEX
                         case USB.WM_DEVICECHANGE:
                             break;
                         case USB.DBT_DEVICEARRIVAL://这个情况就是添加设备时。                
-                            // The inner break keeps only the first removable drive in GetDrives
-                            // order. A repeated arrival can add the same name again.
+                            // Each removable drive not yet listed is added, in GetDrives order.
                             myDrive = System.IO.DriveInfo.GetDrives();
                             foreach (DriveInfo d in myDrive)
                             {
-                                if (d.DriveType == DriveType.Removable)
+                                if (d.DriveType == DriveType.Removable && !usbname.Contains(d.Name.ToString().Trim()))
                                 {
                                     usbname.Add(d.Name.ToString().Trim());
-                                    break;
                                 }
                             }
                             break;
@@ -75,7 +73,6 @@ namespace QUAVEVEX
                             break;
                         case USB.DBT_DEVICEREMOVECOMPLETE:
                             // Cleared first so the list holds only drives still present.
-                            // Afterwards it has at most one name.
                             usbname.Clear();
                             myDrive = System.IO.DriveInfo.GetDrives();
                             foreach (DriveInfo d in myDrive)
@@ -83,7 +80,6 @@ namespace QUAVEVEX
                                 if (d.DriveType == DriveType.Removable)
                                 {
                                     usbname.Add(d.Name.ToString().Trim());
-                                    break;
                                 }
                             }
                             break;

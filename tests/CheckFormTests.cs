@@ -105,10 +105,12 @@ namespace QUAVEVEX.Tests
             CheckForm form = SignedIn();
             USB.usbname.Clear();
             USB.usbname.Add("/media/stale");
-            Message message = Message.Create(form.Handle, USB.WM_DEVICECHANGE, (IntPtr)USB.DBT_DEVICEREMOVECOMPLETE, IntPtr.Zero);
-            object[] args = { message };
-            typeof(USB).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-            List<string> present = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.Removable).Take(1).Select(d => d.Name.Trim()).ToList();
+            foreach (int change in new[] { USB.DBT_DEVICEREMOVECOMPLETE, USB.DBT_DEVICEARRIVAL, USB.DBT_DEVICEARRIVAL })
+            {
+                object[] args = { Message.Create(form.Handle, USB.WM_DEVICECHANGE, (IntPtr)change, IntPtr.Zero) };
+                typeof(USB).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            }
+            List<string> present = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.Removable).Select(d => d.Name.Trim()).ToList();
             Assert.Equal(present, USB.usbname);
 
             USB.usbname.Add("/media/usb");
