@@ -26,9 +26,7 @@ namespace QUAVEVEX
         }
         protected override EditorButtonObjectInfoArgs CreateButtonInfo(EditorButton button, int index)
         {
-            // The incoming button is not passed on. Each drawn button gets a new MyEditorButton
-            // with an empty caption and the Glyph kind.
-            return base.CreateButtonInfo(new MyEditorButton(), index);
+            return base.CreateButtonInfo(button, index);
         }
     }
 

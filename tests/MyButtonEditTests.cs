@@ -1,3 +1,4 @@
+using System.Linq;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using Xunit;
@@ -7,18 +8,14 @@ namespace QUAVEVEX.Tests
     public class MyButtonEditTests
     {
         [Fact]
-        public void ButtonsAreDrawnAsGlyphsWithEmptyCaptions()
+        public void ButtonsAreDrawnAsTheirOwnButtons()
         {
             MyRepositoryItemButtonEdit item = new MyRepositoryItemButtonEdit();
-            item.Buttons.AddRange(new[] { new EditorButton(ButtonPredefines.Combo) { Caption = "Open" }, new EditorButton() });
+            EditorButton[] buttons = { new EditorButton(ButtonPredefines.Combo) { Caption = "Open" }, new MyEditorButton("Go") };
+            item.Buttons.AddRange(buttons);
             ButtonEditViewInfo info = (ButtonEditViewInfo)item.CreateViewInfo();
-            Assert.Equal(2, info.RightButtons.Count);
-            Assert.All(info.RightButtons, button =>
-            {
-                Assert.IsType<MyEditorButton>(button.Button);
-                Assert.Equal("", button.Button.Caption);
-                Assert.Equal(ButtonPredefines.Glyph, button.Button.Kind);
-            });
+            Assert.Equal(buttons, info.RightButtons.Select(button => button.Button));
+            Assert.Equal(new[] { "Open", "Go" }, info.RightButtons.Select(button => button.Button.Caption));
         }
     }
 }
