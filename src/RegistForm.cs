@@ -90,10 +90,11 @@ namespace QUAVEVEX
         private void SUBMIT_Click(object sender, EventArgs e)
         {
           
-            SCANNERYES.Checked =true;
-            EMAILYES.Checked = true;
-            ENHANCEMENTYES.Checked = true;
-            CATALOGYES.Checked = true;
+            // A question answered No is sent as No; one left open is taken as Yes.
+            SCANNERYES.Checked = !SCANNERNO.Checked;
+            EMAILYES.Checked = !EMAILNO.Checked;
+            ENHANCEMENTYES.Checked = !EMHANCENO.Checked;
+            CATALOGYES.Checked = !CATALOGNO.Checked;
             string input_serialNumber = searialnumber.Text.Trim();
             string input_serialPassword = serialpassword.Text.Trim();
             string input_userName = username.Text.Trim();
@@ -184,6 +185,11 @@ namespace QUAVEVEX
                                             DevExpress.XtraEditors.XtraMessageBox.Show("Userinfo has been registed");
                                         }
                                     }
+                                    else
+                                    {
+                                        res = "";
+                                        DevExpress.XtraEditors.XtraMessageBox.Show("Network Error");
+                                    }
                                 }
                                 else
                                 {
@@ -229,7 +235,7 @@ namespace QUAVEVEX
                         }
                         catch 
                         {
-
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Network Error");
                         }
                     }
                 }

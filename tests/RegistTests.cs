@@ -17,6 +17,8 @@ namespace QUAVEVEX.Tests
         {
             RegistForm form = new RegistForm();
             USERLOGIN.resultusersession = "";
+            foreach (string no in Checks.Where(check => check.EndsWith("NO")))
+                Ui.Get<CheckEdit>(form, no).Checked = true;
             List<string> said = Ui.Answer(() =>
             {
                 Ui.Click(form, "SUBMIT_Click");
@@ -34,6 +36,7 @@ namespace QUAVEVEX.Tests
             });
             Assert.Equal(new[] { "Please Input correctly", "Please Input correctly", "Please Input correctly", "Please Input correct serialnumber and serial password" }, said);
             Assert.Equal("", USERLOGIN.resultusersession);
+            Assert.All(Checks, check => Assert.Equal(check.EndsWith("NO"), Ui.Get<CheckEdit>(form, check).Checked));
         }
 
         [Fact]
