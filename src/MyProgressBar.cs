@@ -25,6 +25,7 @@ namespace QUAVEVEX
             // Both colours are equal, so the fill is flat. Height - 13 leaves the bottom 13 pixels
             // unfilled.
             e.Graphics.FillRectangle(brush4, 0, 0, (int)(Width * scaleFactor), Height - 13);
+            brush4.Dispose();
 
             // Raises the Paint event after the fill is drawn.
             base.OnPaint(e);
