@@ -10,7 +10,8 @@ namespace QUAVEVEX.Tests
     {
         /// <summary>
         /// The start's unpack step as Program.Main makes it: the build folder with a trailing
-        /// backslash, for both paths, and the archive's name; the archiver runs from 7ZA\.
+        /// backslash, for both paths (into, when given, is the folder to unpack into), and the archive's
+        /// name; the archiver runs from 7ZA\.
         /// </summary>
         static void Unpack(string folder, string into = null)
         {
