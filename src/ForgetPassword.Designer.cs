@@ -20,7 +20,7 @@ namespace QUAVEVEX
             this.pictureEdit2 = new DevExpress.XtraEditors.PictureEdit();
             this.TITLE = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.searialnumber = new DevExpress.XtraEditors.TextEdit();
+            this.serialnumber = new DevExpress.XtraEditors.TextEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.serialpassword = new DevExpress.XtraEditors.TextEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
@@ -29,7 +29,7 @@ namespace QUAVEVEX
             this.confirmpassword = new DevExpress.XtraEditors.TextEdit();
             this.SUBMIT = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit2.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.searialnumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serialnumber.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.serialpassword.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.newpassword.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.confirmpassword.Properties)).BeginInit();
@@ -64,15 +64,15 @@ namespace QUAVEVEX
             this.labelControl1.TabIndex = 12;
             this.labelControl1.Text = "Serial Number：";
             // 
-            // searialnumber
+            // serialnumber
             // 
-            this.searialnumber.EditValue = "";
-            this.searialnumber.Location = new System.Drawing.Point(230, 110);
-            this.searialnumber.Name = "searialnumber";
-            this.searialnumber.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
-            this.searialnumber.Properties.Appearance.Options.UseFont = true;
-            this.searialnumber.Size = new System.Drawing.Size(250, 26);
-            this.searialnumber.TabIndex = 0;
+            this.serialnumber.EditValue = "";
+            this.serialnumber.Location = new System.Drawing.Point(230, 110);
+            this.serialnumber.Name = "serialnumber";
+            this.serialnumber.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.serialnumber.Properties.Appearance.Options.UseFont = true;
+            this.serialnumber.Size = new System.Drawing.Size(250, 26);
+            this.serialnumber.TabIndex = 0;
             // 
             // labelControl2
             // 
@@ -146,7 +146,7 @@ namespace QUAVEVEX
             // 
             this.ClientSize = new System.Drawing.Size(520, 350);
             this.Controls.Add(this.labelControl1);
-            this.Controls.Add(this.searialnumber);
+            this.Controls.Add(this.serialnumber);
             this.Controls.Add(this.labelControl2);
             this.Controls.Add(this.serialpassword);
             this.Controls.Add(this.labelControl3);
@@ -159,7 +159,7 @@ namespace QUAVEVEX
             this.Name = "ForgetPassword";
             this.Text = "ForgetPassword";
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit2.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.searialnumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serialnumber.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.serialpassword.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.newpassword.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.confirmpassword.Properties)).EndInit();
@@ -173,7 +173,7 @@ namespace QUAVEVEX
         private DevExpress.XtraEditors.PictureEdit pictureEdit2;
         private DevExpress.XtraEditors.LabelControl TITLE;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.TextEdit searialnumber;
+        private DevExpress.XtraEditors.TextEdit serialnumber;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.TextEdit serialpassword;
         private DevExpress.XtraEditors.LabelControl labelControl3;

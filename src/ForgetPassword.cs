@@ -21,7 +21,7 @@ namespace QUAVEVEX
 
         private void SUBMIT_Click(object sender, EventArgs e)
         {
-            string input_serialNumber = searialnumber.Text.Trim();
+            string input_serialNumber = serialnumber.Text.Trim();
             string input_serialPassword = serialpassword.Text.Trim();
             string input_newPassword = newpassword.Text.Trim();
             string input_confPassword = confirmpassword.Text.Trim();

@@ -45,7 +45,7 @@ namespace QUAVEVEX
         private DevExpress.XtraEditors.CheckEdit EMAILNO;
         private DevExpress.XtraEditors.CheckEdit EMAILYES;
         private DevExpress.XtraEditors.LabelControl VIAEMAIL;
-        private DevExpress.XtraEditors.CheckEdit EMHANCENO;
+        private DevExpress.XtraEditors.CheckEdit ENHANCEMENTNO;
         private DevExpress.XtraEditors.CheckEdit ENHANCEMENTYES;
         private DevExpress.XtraEditors.LabelControl ENHANCEMENT;
         private DevExpress.XtraEditors.CheckEdit CATALOGNO;
@@ -56,7 +56,7 @@ namespace QUAVEVEX
         private DevExpress.XtraEditors.SimpleButton SUBMIT;
         private DevExpress.XtraEditors.SimpleButton RESET;
         private DevExpress.XtraEditors.PictureEdit pictureEdit2;
-        private DevExpress.XtraEditors.LabelControl REGISGER;
+        private DevExpress.XtraEditors.LabelControl REGISTER;
         private DevExpress.XtraEditors.LookUpEdit INBUSINESSTYPE;
         private DevExpress.XtraEditors.LookUpEdit INWHEREPURCHASE;
         private DevExpress.XtraEditors.LookUpEdit INWHEREBUYPRODUCT;
@@ -74,7 +74,7 @@ namespace QUAVEVEX
         private DevExpress.XtraEditors.TextEdit serialpassword;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.LabelControl labelControl11;
-        private DevExpress.XtraEditors.TextEdit searialnumber;
+        private DevExpress.XtraEditors.TextEdit serialnumber;
         /// <summary> 
         /// Required designer variable.
         /// </summary>
@@ -136,7 +136,7 @@ namespace QUAVEVEX
             this.EMAILNO = new DevExpress.XtraEditors.CheckEdit();
             this.EMAILYES = new DevExpress.XtraEditors.CheckEdit();
             this.VIAEMAIL = new DevExpress.XtraEditors.LabelControl();
-            this.EMHANCENO = new DevExpress.XtraEditors.CheckEdit();
+            this.ENHANCEMENTNO = new DevExpress.XtraEditors.CheckEdit();
             this.ENHANCEMENTYES = new DevExpress.XtraEditors.CheckEdit();
             this.ENHANCEMENT = new DevExpress.XtraEditors.LabelControl();
             this.CATALOGNO = new DevExpress.XtraEditors.CheckEdit();
@@ -146,7 +146,7 @@ namespace QUAVEVEX
             this.COMMENT = new DevExpress.XtraEditors.LabelControl();
             this.SUBMIT = new DevExpress.XtraEditors.SimpleButton();
             this.RESET = new DevExpress.XtraEditors.SimpleButton();
-            this.REGISGER = new DevExpress.XtraEditors.LabelControl();
+            this.REGISTER = new DevExpress.XtraEditors.LabelControl();
             this.INBUSINESSTYPE = new DevExpress.XtraEditors.LookUpEdit();
             this.INWHEREPURCHASE = new DevExpress.XtraEditors.LookUpEdit();
             this.INWHEREBUYPRODUCT = new DevExpress.XtraEditors.LookUpEdit();
@@ -166,7 +166,7 @@ namespace QUAVEVEX
             this.serialpassword = new DevExpress.XtraEditors.TextEdit();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
-            this.searialnumber = new DevExpress.XtraEditors.TextEdit();
+            this.serialnumber = new DevExpress.XtraEditors.TextEdit();
             ((System.ComponentModel.ISupportInitialize)(this.username.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.confirmregpass.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.registpassword.Properties)).BeginInit();
@@ -183,7 +183,7 @@ namespace QUAVEVEX
             ((System.ComponentModel.ISupportInitialize)(this.INSCANNER.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EMAILNO.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EMAILYES.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.EMHANCENO.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ENHANCEMENTNO.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ENHANCEMENTYES.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CATALOGNO.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CATALOGYES.Properties)).BeginInit();
@@ -196,7 +196,7 @@ namespace QUAVEVEX
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.serialpassword.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.searialnumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serialnumber.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // USERNAM
@@ -530,15 +530,15 @@ namespace QUAVEVEX
             this.VIAEMAIL.TabIndex = 39;
             this.VIAEMAIL.Text = "Would you like to recive product information via email?";
             // 
-            // EMHANCENO
+            // ENHANCEMENTNO
             // 
-            this.EMHANCENO.Location = new System.Drawing.Point(639, 1113);
-            this.EMHANCENO.Name = "EMHANCENO";
-            this.EMHANCENO.Properties.Caption = "No";
-            this.EMHANCENO.Properties.CheckStyle = ((DevExpress.XtraEditors.Controls.CheckStyles)(-1));
-            this.EMHANCENO.Size = new System.Drawing.Size(75, 19);
-            this.EMHANCENO.TabIndex = 44;
-            this.EMHANCENO.Click += new System.EventHandler(this.EMHANCENO_Click);
+            this.ENHANCEMENTNO.Location = new System.Drawing.Point(639, 1113);
+            this.ENHANCEMENTNO.Name = "ENHANCEMENTNO";
+            this.ENHANCEMENTNO.Properties.Caption = "No";
+            this.ENHANCEMENTNO.Properties.CheckStyle = ((DevExpress.XtraEditors.Controls.CheckStyles)(-1));
+            this.ENHANCEMENTNO.Size = new System.Drawing.Size(75, 19);
+            this.ENHANCEMENTNO.TabIndex = 44;
+            this.ENHANCEMENTNO.Click += new System.EventHandler(this.ENHANCEMENTNO_Click);
             // 
             // ENHANCEMENTYES
             // 
@@ -623,14 +623,14 @@ namespace QUAVEVEX
             this.RESET.Text = "Reset";
             this.RESET.Click += new System.EventHandler(this.RESET_Click);
             // 
-            // REGISGER
+            // REGISTER
             // 
-            this.REGISGER.Appearance.Font = new System.Drawing.Font("Arial", 25F);
-            this.REGISGER.Location = new System.Drawing.Point(163, 68);
-            this.REGISGER.Name = "REGISGER";
-            this.REGISGER.Size = new System.Drawing.Size(170, 38);
-            this.REGISGER.TabIndex = 54;
-            this.REGISGER.Text = "REGISTER";
+            this.REGISTER.Appearance.Font = new System.Drawing.Font("Arial", 25F);
+            this.REGISTER.Location = new System.Drawing.Point(163, 68);
+            this.REGISTER.Name = "REGISTER";
+            this.REGISTER.Size = new System.Drawing.Size(170, 38);
+            this.REGISTER.TabIndex = 54;
+            this.REGISTER.Text = "REGISTER";
             // 
             // INBUSINESSTYPE
             // 
@@ -846,15 +846,15 @@ namespace QUAVEVEX
             this.labelControl11.TabIndex = 71;
             this.labelControl11.Text = "Serial Number：";
             // 
-            // searialnumber
+            // serialnumber
             // 
-            this.searialnumber.EditValue = "";
-            this.searialnumber.Location = new System.Drawing.Point(359, 164);
-            this.searialnumber.Name = "searialnumber";
-            this.searialnumber.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
-            this.searialnumber.Properties.Appearance.Options.UseFont = true;
-            this.searialnumber.Size = new System.Drawing.Size(404, 26);
-            this.searialnumber.TabIndex = 70;
+            this.serialnumber.EditValue = "";
+            this.serialnumber.Location = new System.Drawing.Point(359, 164);
+            this.serialnumber.Name = "serialnumber";
+            this.serialnumber.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.serialnumber.Properties.Appearance.Options.UseFont = true;
+            this.serialnumber.Size = new System.Drawing.Size(404, 26);
+            this.serialnumber.TabIndex = 70;
             // 
             // RegistForm
             // 
@@ -864,7 +864,7 @@ namespace QUAVEVEX
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.labelControl10);
             this.Controls.Add(this.labelControl11);
-            this.Controls.Add(this.searialnumber);
+            this.Controls.Add(this.serialnumber);
             this.Controls.Add(this.labelControl6);
             this.Controls.Add(this.labelControl9);
             this.Controls.Add(this.serialpassword);
@@ -879,7 +879,7 @@ namespace QUAVEVEX
             this.Controls.Add(this.INHOWLEARNPRODUCT);
             this.Controls.Add(this.INWHEREBUYPRODUCT);
             this.Controls.Add(this.INWHEREPURCHASE);
-            this.Controls.Add(this.REGISGER);
+            this.Controls.Add(this.REGISTER);
             this.Controls.Add(this.pictureEdit2);
             this.Controls.Add(this.pictureEdit1);
             this.Controls.Add(this.RESET);
@@ -889,7 +889,7 @@ namespace QUAVEVEX
             this.Controls.Add(this.CATALOGNO);
             this.Controls.Add(this.CATALOGYES);
             this.Controls.Add(this.CATALOG);
-            this.Controls.Add(this.EMHANCENO);
+            this.Controls.Add(this.ENHANCEMENTNO);
             this.Controls.Add(this.ENHANCEMENTYES);
             this.Controls.Add(this.ENHANCEMENT);
             this.Controls.Add(this.EMAILNO);
@@ -948,7 +948,7 @@ namespace QUAVEVEX
             ((System.ComponentModel.ISupportInitialize)(this.INSCANNER.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.EMAILNO.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.EMAILYES.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.EMHANCENO.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ENHANCEMENTNO.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ENHANCEMENTYES.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CATALOGNO.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CATALOGYES.Properties)).EndInit();
@@ -961,7 +961,7 @@ namespace QUAVEVEX
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.serialpassword.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.searialnumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serialnumber.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

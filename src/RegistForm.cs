@@ -93,9 +93,9 @@ namespace QUAVEVEX
             // A question answered No is sent as No; one left open is taken as Yes.
             SCANNERYES.Checked = !SCANNERNO.Checked;
             EMAILYES.Checked = !EMAILNO.Checked;
-            ENHANCEMENTYES.Checked = !EMHANCENO.Checked;
+            ENHANCEMENTYES.Checked = !ENHANCEMENTNO.Checked;
             CATALOGYES.Checked = !CATALOGNO.Checked;
-            string input_serialNumber = searialnumber.Text.Trim();
+            string input_serialNumber = serialnumber.Text.Trim();
             string input_serialPassword = serialpassword.Text.Trim();
             string input_userName = username.Text.Trim();
             string input_userPassword = registpassword.Text.Trim();
@@ -258,7 +258,7 @@ namespace QUAVEVEX
 
         private void RESET_Click(object sender, EventArgs e)
         {
-            searialnumber.Text = "";
+            serialnumber.Text = "";
             serialpassword.Text = "";
             username.Text = "";
             registpassword.Text = "";
@@ -280,7 +280,7 @@ namespace QUAVEVEX
             EMAILYES.Checked = false;
             EMAILNO.Checked = false;
             ENHANCEMENTYES.Checked = false;
-            EMHANCENO.Checked = false;
+            ENHANCEMENTNO.Checked = false;
             CATALOGNO.Checked = false;
             CATALOGYES.Checked = false;
             SCANNERNO.Checked = false;
@@ -317,10 +317,10 @@ namespace QUAVEVEX
 
         private void ENHANCEMENTYES_Click(object sender, EventArgs e)
         {
-            EMHANCENO.Checked = false;
+            ENHANCEMENTNO.Checked = false;
         }
 
-        private void EMHANCENO_Click(object sender, EventArgs e)
+        private void ENHANCEMENTNO_Click(object sender, EventArgs e)
         {
             ENHANCEMENTYES.Checked = false;
         }

@@ -31,7 +31,7 @@ namespace QUAVEVEX.Tests
             ForgetPassword form = new ForgetPassword();
             List<string> said = Ui.Answer(() =>
             {
-                Ui.Set(form, "searialnumber", "QX1");
+                Ui.Set(form, "serialnumber", "QX1");
                 Ui.Set(form, "newpassword", "secret2");
                 Ui.Set(form, "confirmpassword", "secret2");
                 Ui.Click(form, "SUBMIT_Click");

@@ -8,9 +8,9 @@ namespace QUAVEVEX.Tests
 {
     public class RegistTests
     {
-        static readonly string[] Boxes = { "searialnumber", "serialpassword", "username", "registpassword", "confirmregpass", "INNAME", "INADDRESS", "INCITY", "INSTATE", "INCOUNTRY", "INZIPCODE", "INPHONE", "INEMAIL", "INSCANNER", "INCOMMENT" };
+        static readonly string[] Boxes = { "serialnumber", "serialpassword", "username", "registpassword", "confirmregpass", "INNAME", "INADDRESS", "INCITY", "INSTATE", "INCOUNTRY", "INZIPCODE", "INPHONE", "INEMAIL", "INSCANNER", "INCOMMENT" };
         static readonly string[] Lists = { "INBUSINESSTYPE", "INWHEREPURCHASE", "INWHEREBUYPRODUCT", "INHOWLEARNPRODUCT", "INWHATMAGAZINE" };
-        static readonly string[] Checks = { "SCANNERYES", "SCANNERNO", "EMAILYES", "EMAILNO", "ENHANCEMENTYES", "EMHANCENO", "CATALOGYES", "CATALOGNO" };
+        static readonly string[] Checks = { "SCANNERYES", "SCANNERNO", "EMAILYES", "EMAILNO", "ENHANCEMENTYES", "ENHANCEMENTNO", "CATALOGYES", "CATALOGNO" };
 
         [Fact]
         public void SubmitRefusesWrongInputThenTheSerialCheckRefuses()
@@ -22,7 +22,7 @@ namespace QUAVEVEX.Tests
             List<string> said = Ui.Answer(() =>
             {
                 Ui.Click(form, "SUBMIT_Click");
-                foreach (string box in new[] { "searialnumber", "serialpassword", "username", "INPHONE", "INEMAIL" })
+                foreach (string box in new[] { "serialnumber", "serialpassword", "username", "INPHONE", "INEMAIL" })
                     Ui.Set(form, box, "x" + box);
                 Ui.Set(form, "registpassword", "secret1");
                 Ui.Set(form, "confirmregpass", "secret1");
