@@ -10,7 +10,7 @@ namespace QUAVEVEX
         public RegistForm()
         {
             InitializeComponent();
-            this.MouseWheel += panel1_MouseWheel;
+            this.MouseWheel += RegistForm_MouseWheel;
             initdatatable();
         }
         private void initdatatable() {
@@ -76,7 +76,7 @@ namespace QUAVEVEX
             INHOWLEARNPRODUCT.Properties.ShowHeader = false; 
 
         }
-        private void panel1_MouseWheel(object sender, MouseEventArgs e)
+        private void RegistForm_MouseWheel(object sender, MouseEventArgs e)
         {
             this.Refresh();
         }
@@ -113,7 +113,7 @@ namespace QUAVEVEX
             string input_whereBuyProduct = INWHEREBUYPRODUCT.Text.Trim();
             string input_howLearnProduct = INHOWLEARNPRODUCT.Text.Trim();
             string input_whatMagazine = INWHATMAGAZINE.Text.Trim();
-            string input_otherDevie = INSCANNER.Text.Trim();
+            string input_otherDevice = INSCANNER.Text.Trim();
             string input_acceptInfo = EMAILYES.Checked.ToString();
             string input_acceptEnhancement = ENHANCEMENTYES.Checked.ToString();
             string input_acceptCatalog =CATALOGYES.Checked.ToString();
@@ -125,7 +125,7 @@ namespace QUAVEVEX
             string res = "";
             if (!SCANNERYES.Checked)
             {
-                input_otherDevie = "";
+                input_otherDevice = "";
             }
             if (!CATALOGYES.Checked)
             {
@@ -153,8 +153,8 @@ namespace QUAVEVEX
                         if (result != "")
                         {
 
-                            ResultRegistRequestUser res_login1_page = RegUserClass.ReadToObject(result);
-                            res = res_login1_page.result.MSG_CODE.Trim();
+                            ResultRegistRequestUser res_login = RegUserClass.ReadToObject(result);
+                            res = res_login.result.MSG_CODE.Trim();
                             if (res == "" || res=="0")
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.Show("Please Input correct serialnumber and serial password");
