@@ -11,19 +11,18 @@ namespace QUAVEVEX
          /// <summary>  
         /// 解压Rar格式的文件  
         /// </summary>  
-        /// <param name="unRarPatch">解压路径</param>  
-        /// <param name="rarPatch">rar文件路径</param>  
-        public static string unCompressRAR(string unRarPatch, string rarPatch, string rarName)
+        /// <param name="unRarPath">解压路径</param>  
+        /// <param name="rarPath">rar文件路径</param>  
+        public static string unCompressRAR(string unRarPath, string rarPath, string rarName)
         {
             try
             {
                 // When the path ends with "../", those three characters are dropped. That
                 // directory is then deleted with all contents before extraction, e.g. "out../"
                 // gives "out". Delete failures are ignored.
-                if (unRarPatch.EndsWith("../"))
+                if (unRarPath.EndsWith("../"))
                 {
-                    string tmppath = "";
-                    tmppath = unRarPatch.Substring(0, unRarPatch.Length - 3);
+                    string tmppath = unRarPath.Substring(0, unRarPath.Length - 3);
                     DirectoryInfo dir2 = new DirectoryInfo(tmppath);
                     if (dir2.Exists)
                     {
@@ -37,9 +36,9 @@ namespace QUAVEVEX
                         }
                     }
                 }
-                if (!Directory.Exists(unRarPatch))
+                if (!Directory.Exists(unRarPath))
                 {
-                    Directory.CreateDirectory(unRarPatch);
+                    Directory.CreateDirectory(unRarPath);
                 }
 
                   // The extractor is found relative to the process's current directory.
@@ -47,12 +46,12 @@ namespace QUAVEVEX
                 // Double quotes are stripped so each path stays one quoted argument. The folder goes
                 // as a full path, so a trailing backslash (mapped to "/" under Mono) does not escape
                 // its closing quote.
-                string Parameters = " x \"" + (rarPatch + rarName).Replace("\"", "") + "\" -y -sn -aoa -o\"" + Path.GetFullPath(unRarPatch).Replace("\"", "") + "\"";
+                string Parameters = " x \"" + (rarPath + rarName).Replace("\"", "") + "\" -y -sn -aoa -o\"" + Path.GetFullPath(unRarPath).Replace("\"", "") + "\"";
                 ProcessStartInfo startInfo = new ProcessStartInfo();
                 startInfo.FileName = unRARexe;
                 startInfo.Arguments = Parameters;
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                startInfo.WorkingDirectory = Path.GetFullPath(rarPatch);
+                startInfo.WorkingDirectory = Path.GetFullPath(rarPath);
 
                     Process process = new Process();
                     process.StartInfo = startInfo;
@@ -63,14 +62,14 @@ namespace QUAVEVEX
                     process.Close();
                     // A failed extraction of an archive that is there is an error; a missing
                     // archive is passed over, as the start's own libraries may not be shipped.
-                    if (exitCode != 0 && File.Exists(rarPatch + rarName))
+                    if (exitCode != 0 && File.Exists(rarPath + rarName))
                         throw new Exception("Unpack Error: " + rarName);
             }
             catch (Exception ext)
             {
                 throw ext;
             }
-            return unRarPatch;
+            return unRarPath;
         }
     }
 }
