@@ -16,7 +16,6 @@ namespace QUAVEVEX
         /// </summary>
         static public string WriteFromObject(string newsessionid,string newmotif, string newtester, string newphone, string newtestDate, string newtestPlace, string newemail, string newequipment, string newdiagnosticSoftware, string newsoftwareVersion, string newlanguage, string newcarName, string newmj, string newengineType, string newtestSystem, string newVIN, string newchassisModel, string newsystemId, string newecu, string newtestProblem, string newfunctionalityStatus, string newDTC, string newdataStreamFileLocation, string newnote)
         {
-            string jsonstr;
             try
             {
                 Registfeedback registUserResult = new Registfeedback(newsessionid,newmotif, newtester, newphone, newtestDate, newtestPlace, newemail, newequipment, newdiagnosticSoftware, newsoftwareVersion, newlanguage, newcarName, newmj, newengineType, newtestSystem, newVIN, newchassisModel, newsystemId, newecu, newtestProblem, newfunctionalityStatus, newDTC, newdataStreamFileLocation, newnote);
@@ -31,14 +30,12 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, registRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Any serialization failure yields an empty string instead of throwing.
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
     }

@@ -13,7 +13,6 @@ namespace QUAVEVEX
     {
         static public string WriteFromObject(string newsessionid, string newserialNumber, string newinitPwd)
         {
-            string jsonstr;
             try
             {
                 RegistproductConfig productConfig = new RegistproductConfig(newsessionid, newserialNumber, newinitPwd);
@@ -27,14 +26,12 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, registRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Failure yields an empty string, so callers must check for "".
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
     }

@@ -12,7 +12,6 @@ namespace QUAVEVEX
     {
         static public string WriteFromObject(string newid,string newserialNumber,int indexnum)
         {
-            string jsonstr;
             try
             {
                 RegistproductList productlist = new RegistproductList(newid,newserialNumber);
@@ -29,14 +28,12 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, registRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Failure yields an empty string, not an exception.
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
         /// <summary>

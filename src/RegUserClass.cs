@@ -16,7 +16,6 @@ namespace QUAVEVEX
         /// </summary>
         static public string WriteFromObject(string newresult,string newloginName, string newpassword, string newemail, string newphone, string newaddress, string newbusinessType, string newpurchaseChannel, string newpurchaseReason, string newpurchaseReasonDescription, string newlearnAbout, string newlearnAboutDescription, string newfavoriteMagazine, string newfavoriteMagazineDescription, string newanyOther, string newanyOtherDescription, string newreceiveEmail, string newnotifiedUpdate, string newreceiveCatalog, string newComment, string newusername, string newcity, string newprovince, string newcountry, string newzipcode, string newfax,string newserialnumber,string initPwd)
         {
-            string jsonstr;
             try
             {
                 RegistUser registUserResult = new RegistUser(newresult,newloginName, newpassword, newemail, newphone, newaddress, newbusinessType, newpurchaseChannel, newpurchaseReason, newpurchaseReasonDescription, newlearnAbout, newlearnAboutDescription, newfavoriteMagazine, newfavoriteMagazineDescription, newanyOther, newanyOtherDescription, newreceiveEmail, newnotifiedUpdate, newreceiveCatalog, newComment, newusername, newcity, newprovince, newcountry, newzipcode, newfax,newserialnumber,initPwd);
@@ -33,15 +32,13 @@ namespace QUAVEVEX
                 stream1.Close();
                 // The serializer writes UTF-8 by default, so decoding as UTF-8 gives back the same
                 // JSON text.
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Any failure returns an empty string instead of throwing, so callers must test
                 // for "".
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
         /// <summary>

@@ -12,7 +12,6 @@ namespace QUAVEVEX
     {
         static public string WriteFromObject(string newserialNumber,string newinitPwd)
         {
-            string jsonstr;
             try
             {
                 RegistSerialLogin serialLogin = new RegistSerialLogin(newserialNumber,newinitPwd);
@@ -26,13 +25,11 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, registRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
         /// <summary>

@@ -12,7 +12,6 @@ namespace QUAVEVEX
     {
         static public string WriteFromObject(string newloginName, string newpassword)
         {
-            string jsonStr;
             try
             {
                 RegistRequestUserLogin loginRequestuser = new RegistRequestUserLogin();
@@ -24,14 +23,12 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, loginRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonStr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonStr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Failure yields an empty string, not an exception.
-                jsonStr = "";
-                return jsonStr;
+                return "";
             }
         }
         /// <summary>

@@ -16,7 +16,6 @@ namespace QUAVEVEX
         /// </summary>
         static public string WriteFromObject(string newid, string newpassword, string newemail, string newphone, string newaddress, string newbusinessType, string newusername, int newfax)
         {
-            string jsonstr;
             try
             {
                 RegistUserUpdate registUserResult = new RegistUserUpdate(newid, newpassword, newemail, newphone, newaddress, newbusinessType, newusername, newfax);
@@ -30,14 +29,12 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, registRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Failure yields an empty string instead of throwing.
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
     }

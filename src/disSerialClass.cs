@@ -12,7 +12,6 @@ namespace QUAVEVEX
     {
         static public string WriteFromObject(string newsessionid,string newserialNumber)
         {
-            string jsonstr;
             try
             {
                 RegistdisSerial registDisserial = new RegistdisSerial(newsessionid,newserialNumber);
@@ -26,14 +25,12 @@ namespace QUAVEVEX
                 ser.WriteObject(stream1, registRequestuser);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
-                jsonstr = Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
-                return jsonstr;
+                return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
             }
             catch (Exception ex)
             {
                 // Failure yields an empty string instead of throwing.
-                jsonstr = "";
-                return jsonstr;
+                return "";
             }
         }
     }
