@@ -18,16 +18,16 @@ namespace QUAVEVEX
         {
             try
             {
-                Registfeedback registUserResult = new Registfeedback(newsessionid,newmotif, newtester, newphone, newtestDate, newtestPlace, newemail, newequipment, newdiagnosticSoftware, newsoftwareVersion, newlanguage, newcarName, newmj, newengineType, newtestSystem, newVIN, newchassisModel, newsystemId, newecu, newtestProblem, newfunctionalityStatus, newDTC, newdataStreamFileLocation, newnote);
+                Registfeedback feedback = new Registfeedback(newsessionid,newmotif, newtester, newphone, newtestDate, newtestPlace, newemail, newequipment, newdiagnosticSoftware, newsoftwareVersion, newlanguage, newcarName, newmj, newengineType, newtestSystem, newVIN, newchassisModel, newsystemId, newecu, newtestProblem, newfunctionalityStatus, newDTC, newdataStreamFileLocation, newnote);
 
-                RegistRequestfeedback registRequestuser = new RegistRequestfeedback();
+                RegistRequestfeedback registRequest = new RegistRequestfeedback();
                 // The envelope always carries one record in posts.
-                registRequestuser.posts = new Registfeedback[] { registUserResult };
-                registRequestuser.request = "feedback";
+                registRequest.posts = new Registfeedback[] { feedback };
+                registRequest.request = "feedback";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestfeedback));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

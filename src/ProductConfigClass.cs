@@ -16,14 +16,14 @@ namespace QUAVEVEX
             try
             {
                 RegistproductConfig productConfig = new RegistproductConfig(newsessionid, newserialNumber, newinitPwd);
-                RegistRequestproductConfig registRequestuser = new RegistRequestproductConfig();
+                RegistRequestproductConfig registRequest = new RegistRequestproductConfig();
                 // The envelope always carries one record in posts.
-                registRequestuser.posts = new RegistproductConfig[] { productConfig };
-                registRequestuser.request = "productConfig";
+                registRequest.posts = new RegistproductConfig[] { productConfig };
+                registRequest.request = "productConfig";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestproductConfig));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

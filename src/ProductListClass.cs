@@ -15,17 +15,17 @@ namespace QUAVEVEX
             try
             {
                 RegistproductList productlist = new RegistproductList(newid,newserialNumber);
-                RegistRequestproductList registRequestuser = new RegistRequestproductList();
-                registRequestuser.posts = new RegistproductList[] { productlist };
+                RegistRequestproductList registRequest = new RegistRequestproductList();
+                registRequest.posts = new RegistproductList[] { productlist };
                 // Only 1 selects "productList". Every other value, including 0 or a negative
                 // number, selects "fileList".
                 if (indexnum == 1)
-                    registRequestuser.request = "productList";
+                    registRequest.request = "productList";
                 else
-                    registRequestuser.request = "fileList";
+                    registRequest.request = "fileList";
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestproductList));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

@@ -15,14 +15,14 @@ namespace QUAVEVEX
             try
             {
                 RegistSerialLogin serialLogin = new RegistSerialLogin(newserialNumber,newinitPwd);
-                RegistRequestSerialLogin registRequestuser = new RegistRequestSerialLogin();
-                registRequestuser.posts = new RegistSerialLogin[] { serialLogin };
+                RegistRequestSerialLogin registRequest = new RegistRequestSerialLogin();
+                registRequest.posts = new RegistSerialLogin[] { serialLogin };
                 // The request name is lower-case, unlike the other request names.
-                registRequestuser.request = "checklogin";
+                registRequest.request = "checklogin";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestSerialLogin));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

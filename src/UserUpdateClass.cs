@@ -18,15 +18,15 @@ namespace QUAVEVEX
         {
             try
             {
-                RegistUserUpdate registUserResult = new RegistUserUpdate(newid, newpassword, newemail, newphone, newaddress, newbusinessType, newusername, newfax);
-                RegistRequestuserUpdate registRequestuser = new RegistRequestuserUpdate();
+                RegistUserUpdate userUpdate = new RegistUserUpdate(newid, newpassword, newemail, newphone, newaddress, newbusinessType, newusername, newfax);
+                RegistRequestuserUpdate registRequest = new RegistRequestuserUpdate();
                 // The update record always goes in a one-element posts array.
-                registRequestuser.posts = new RegistUserUpdate[] { registUserResult };
-                registRequestuser.request = "userUpdate";
+                registRequest.posts = new RegistUserUpdate[] { userUpdate };
+                registRequest.request = "userUpdate";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestuserUpdate));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

@@ -15,14 +15,14 @@ namespace QUAVEVEX
             try
             {
                 RegistdisSerial registDisserial = new RegistdisSerial(newsessionid,newserialNumber);
-                RegistRequestdisSerial registRequestuser = new RegistRequestdisSerial();
+                RegistRequestdisSerial registRequest = new RegistRequestdisSerial();
                 // The envelope always carries one record in posts.
-                registRequestuser.posts = new RegistdisSerial[] { registDisserial };
-                registRequestuser.request = "disSerial";
+                registRequest.posts = new RegistdisSerial[] { registDisserial };
+                registRequest.request = "disSerial";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestdisSerial));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

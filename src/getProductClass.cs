@@ -14,15 +14,15 @@ namespace QUAVEVEX
         {
             try
             {
-                RegistgetProduct registResetpw = new RegistgetProduct(newid);
-                RegistRequestgetProduct registRequestuser = new RegistRequestgetProduct();
+                RegistgetProduct getProduct = new RegistgetProduct(newid);
+                RegistRequestgetProduct registRequest = new RegistRequestgetProduct();
                 // The envelope always carries one record in posts.
-                registRequestuser.posts = new RegistgetProduct[] { registResetpw };
-                registRequestuser.request = "getProduct";
+                registRequest.posts = new RegistgetProduct[] { getProduct };
+                registRequest.request = "getProduct";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestgetProduct));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);

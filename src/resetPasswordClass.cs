@@ -15,14 +15,14 @@ namespace QUAVEVEX
             try
             {
                 RegistresetPassword registResetpw = new RegistresetPassword(newid,newpass);
-                RegistRequestresetPassword registRequestuser = new RegistRequestresetPassword();
+                RegistRequestresetPassword registRequest = new RegistRequestresetPassword();
                 // The envelope always carries one record in posts.
-                registRequestuser.posts = new RegistresetPassword[] { registResetpw };
-                registRequestuser.request = "resetPassword";
+                registRequest.posts = new RegistresetPassword[] { registResetpw };
+                registRequest.request = "resetPassword";
 
                 MemoryStream stream1 = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(RegistRequestresetPassword));
-                ser.WriteObject(stream1, registRequestuser);
+                ser.WriteObject(stream1, registRequest);
                 byte[] dataBytes = stream1.ToArray();
                 stream1.Close();
                 return Encoding.UTF8.GetString(dataBytes, 0, dataBytes.Length);
