@@ -31,8 +31,8 @@ namespace QUAVEVEX
                 inputecu.Text.Trim(), inputtestProblem.Text.Trim(), inputfunctionalityStatus.Text.Trim(), inputDTC.Text.Trim(),
                 inputdataStreamFileLocation.Text.Trim(), inputnote.Text.Trim());
             result = webrequest.Webrequest(jsonCode, url.feedback);
-            ResultRegistRequestUser resultResultRegistRequestUser = RegUserClass.ReadToObject(result);
-            if (resultResultRegistRequestUser.result != null && resultResultRegistRequestUser.result.MSG_CODE.Equals("1"))
+            ResultRegistRequestUser reply = RegUserClass.ReadToObject(result);
+            if (reply.result != null && reply.result.MSG_CODE.Equals("1"))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Success");
             }

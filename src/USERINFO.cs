@@ -54,10 +54,10 @@ namespace QUAVEVEX
                     // An empty reply is reported as a credentials error.
                     if (result != "")
                     {
-                        ResultRegistRequestUser resultResultRegistRequestUser = RegUserClass.ReadToObject(result);
+                        ResultRegistRequestUser reply = RegUserClass.ReadToObject(result);
 
                         // Only MSG_CODE "1" counts as success.
-                        if (resultResultRegistRequestUser.result.MSG_CODE.Equals("1"))
+                        if (reply.result.MSG_CODE.Equals("1"))
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("Success");
                         }
