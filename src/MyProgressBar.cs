@@ -18,7 +18,7 @@ namespace QUAVEVEX
         {
             // Fraction done. For example, Value 30 with Minimum 0 and Maximum 120 gives 0.25. When
             // Maximum equals Minimum the divisor is zero.
-            double scaleFactor = ((double)Value - (double)Minimum) / ((double)Maximum - (double)Minimum);
+            double scaleFactor = ((double)Value - Minimum) / ((double)Maximum - Minimum);
 
             //渲染已完成部分
             LinearGradientBrush brush4 = new LinearGradientBrush(ClientRectangle, Color.FromArgb(202, 254, 255), Color.FromArgb(202, 254, 255), 90f);     

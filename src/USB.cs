@@ -55,9 +55,9 @@ namespace QUAVEVEX
                             myDrive = System.IO.DriveInfo.GetDrives();
                             foreach (DriveInfo d in myDrive)
                             {
-                                if (d.DriveType == DriveType.Removable && !usbname.Contains(d.Name.ToString().Trim()))
+                                if (d.DriveType == DriveType.Removable && !usbname.Contains(d.Name.Trim()))
                                 {
-                                    usbname.Add(d.Name.ToString().Trim());
+                                    usbname.Add(d.Name.Trim());
                                 }
                             }
                             break;
@@ -79,7 +79,7 @@ namespace QUAVEVEX
                             {
                                 if (d.DriveType == DriveType.Removable)
                                 {
-                                    usbname.Add(d.Name.ToString().Trim());
+                                    usbname.Add(d.Name.Trim());
                                 }
                             }
                             break;

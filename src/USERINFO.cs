@@ -13,7 +13,7 @@ namespace QUAVEVEX
 
         private void Regist_Click(object sender, EventArgs e)
         {
-            string oldpassword = oldpass.Text.ToString().Trim();
+            string oldpassword = oldpass.Text.Trim();
             string newpassword1 = newpass1.Text.Trim();
             string newlogin = inputlogin.Text.Trim();
             string newpassword2 = newpass2.Text.Trim();
