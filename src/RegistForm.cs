@@ -83,7 +83,7 @@ namespace QUAVEVEX
 
         private void pictureEdit2_Click(object sender, EventArgs e)
         {
-            USERLOGIN.con = 2;
+            USERLOGIN.registstate = 2;
             this.Hide();
         }
 
@@ -230,7 +230,7 @@ namespace QUAVEVEX
                             {
                                 USERLOGIN.resultusersession = res.Trim();
                                 this.Hide();
-                                USERLOGIN.con = 3;
+                                USERLOGIN.registstate = 3;
                             }
                         }
                         catch 

@@ -22,9 +22,9 @@ namespace QUAVEVEX
       public static string testlogftp = "";
      public static   RegistForm reg;
     public static   RegistForm regitem;
-   public static   ForgetPassword forp;
-    public static int con =0;
-    public static int confor = 0;
+   public static   ForgetPassword forgetpassword;
+    public static int registstate =0;
+    public static int forgetstate = 0;
     public static string usersession = "";
         public USERLOGIN()
         {
@@ -51,13 +51,13 @@ namespace QUAVEVEX
                 // Example: user "ab" and password "c" give an 11-byte file, count 2, left = 11 - 2
                 // - 8 = 1.
                 int left = (int)fs.Length - count-8;
-                string tmp1 = "", tmp2 = "";
+                string savedname = "", savedpassword = "";
                 for (int x = 0; x < count; x++)
-                    tmp1 += (char)(_b[x] ^ 0xab);
+                    savedname += (char)(_b[x] ^ 0xab);
                 for (int x = 0; x < left; x++)
-                    tmp2 += (char)(_b[count+8 + x] ^ 0xba);
-                username.Text = tmp1;
-                password.Text = tmp2;
+                    savedpassword += (char)(_b[count+8 + x] ^ 0xba);
+                username.Text = savedname;
+                password.Text = savedpassword;
                 fs.Close();
                 checkstay.Checked = true;
             }
@@ -182,15 +182,15 @@ namespace QUAVEVEX
             if( regitem == null)
             {
                 regitem = new RegistForm();
-                con = 1;
+                registstate = 1;
             }
-            // When con is 2, the form is replaced with a new instance before it is shown.
-            if(con== 1)
+            // When registstate is 2, the form is replaced with a new instance before it is shown.
+            if(registstate== 1)
             {
             regitem.Owner =this;
             regitem.ShowDialog();
             }
-            else if (con == 2)
+            else if (registstate == 2)
             {
                 if (regitem != null)
                 regitem.Close();
@@ -199,9 +199,9 @@ namespace QUAVEVEX
                 regitem.Owner = this;
                 regitem.ShowDialog();
             }
-            // ShowDialog blocks, so this check sees con as it is after the registration dialog
-            // closes.
-            if(con==3)
+            // ShowDialog blocks, so this check sees registstate as it is after the registration
+            // dialog closes.
+            if(registstate==3)
             {
                 exit();
             }
@@ -213,21 +213,21 @@ namespace QUAVEVEX
         private void pictureEdit1_Click(object sender, EventArgs e)
         {
            
-            if (confor == 0)
+            if (forgetstate == 0)
             {
-                if (forp != null)
+                if (forgetpassword != null)
                 {
-                    forp.Close();
-                    forp = null;
+                    forgetpassword.Close();
+                    forgetpassword = null;
                 }
-                forp = new ForgetPassword();
-                forp.ShowDialog();
+                forgetpassword = new ForgetPassword();
+                forgetpassword.ShowDialog();
             }
-            // This runs after the modal dialog returns, so confor may have been set to 1 while the
-            // dialog was open.
-            if(confor==1)
+            // This runs after the modal dialog returns, so forgetstate may have been set to 1 while
+            // the dialog was open.
+            if(forgetstate==1)
             {
-                forp.Close();
+                forgetpassword.Close();
                 this.Close();
             }
             

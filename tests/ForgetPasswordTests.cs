@@ -19,8 +19,8 @@ namespace QUAVEVEX.Tests
                     Ui.Click(form, "pictureEdit2_Click");
                 }
             });
-            Assert.Same(USERLOGIN.forp, Assert.Single(shown));
-            Assert.False(USERLOGIN.forp.Visible);
+            Assert.Same(USERLOGIN.forgetpassword, Assert.Single(shown));
+            Assert.False(USERLOGIN.forgetpassword.Visible);
             Assert.True(login.Enabled);
             login.Dispose();
         }

@@ -65,7 +65,7 @@ namespace QUAVEVEX.Tests
                         Ui.Click(form, "pictureEdit2_Click");
                     }
                 });
-                Assert.Equal(2, USERLOGIN.con);
+                Assert.Equal(2, USERLOGIN.registstate);
                 Assert.False(USERLOGIN.regitem.Visible);
                 Assert.True(login.Enabled);
             }
