@@ -95,23 +95,23 @@ namespace QUAVEVEX
                 for (int i = 0; i < files.Length; i++)
                 {
                     objectprocess process = new objectprocess();
-                    process.tmp = new FtpUpDown(ftpinfo);
+                    process.updown = new FtpUpDown(ftpinfo);
                     process.i = i;
-                    process.filesize = process.tmp.GetFileSize(files[i].ftpPath, files[i].filename);
+                    process.filesize = process.updown.GetFileSize(files[i].ftpPath, files[i].filename);
                     progressbar.Maximum = process.filesize;
                     progressbar.Value = 0;
                     bool done = false;
                     // The transfer runs off the UI thread; the bar follows its bytes meanwhile.
-                    Thread transfer = new Thread(() => done = process.tmp.Download(files[process.i].ftpPath, files[process.i].filename, path));
+                    Thread transfer = new Thread(() => done = process.updown.Download(files[process.i].ftpPath, files[process.i].filename, path));
                     transfer.Start();
                     while (transfer.IsAlive)
                     {
-                        progressbar.Value = process.tmp.downloaded;
+                        progressbar.Value = process.updown.downloaded;
                         Application.DoEvents();
                         Thread.Sleep(50);
                     }
                     transfer.Join();
-                    progressbar.Value = process.tmp.downloaded;
+                    progressbar.Value = process.updown.downloaded;
                     if (!done)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Download Error: " + files[i].filename);

@@ -10,7 +10,7 @@ namespace QUAVEVEX
         /// <summary>
         /// Stays null until a transfer is assigned.
         /// </summary>
-        public FtpUpDown tmp = null;
+        public FtpUpDown updown = null;
         public int i = 0;
         public int filesize = 0;
     }
