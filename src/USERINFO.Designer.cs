@@ -23,7 +23,7 @@ namespace QUAVEVEX
             this.oldpass = new DevExpress.XtraEditors.TextEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.Regist = new DevExpress.XtraEditors.SimpleButton();
+            this.Submit = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.language = new DevExpress.XtraEditors.LabelControl();
@@ -136,16 +136,16 @@ namespace QUAVEVEX
             this.labelControl1.TabIndex = 23;
             this.labelControl1.Text = "*";
             // 
-            // Regist
+            // Submit
             // 
-            this.Regist.Appearance.Font = new System.Drawing.Font("Tahoma", 13F);
-            this.Regist.Appearance.Options.UseFont = true;
-            this.Regist.Location = new System.Drawing.Point(555, 460);
-            this.Regist.Name = "Regist";
-            this.Regist.Size = new System.Drawing.Size(126, 30);
-            this.Regist.TabIndex = 22;
-            this.Regist.Text = "Submit";
-            this.Regist.Click += new System.EventHandler(this.Regist_Click);
+            this.Submit.Appearance.Font = new System.Drawing.Font("Tahoma", 13F);
+            this.Submit.Appearance.Options.UseFont = true;
+            this.Submit.Location = new System.Drawing.Point(555, 460);
+            this.Submit.Name = "Submit";
+            this.Submit.Size = new System.Drawing.Size(126, 30);
+            this.Submit.TabIndex = 22;
+            this.Submit.Text = "Submit";
+            this.Submit.Click += new System.EventHandler(this.Submit_Click);
             // 
             // labelControl6
             // 
@@ -364,7 +364,7 @@ namespace QUAVEVEX
             this.Controls.Add(this.oldpass);
             this.Controls.Add(this.labelControl2);
             this.Controls.Add(this.labelControl1);
-            this.Controls.Add(this.Regist);
+            this.Controls.Add(this.Submit);
             this.Controls.Add(this.labelControl6);
             this.Controls.Add(this.labelControl9);
             this.Controls.Add(this.language);
@@ -418,7 +418,7 @@ namespace QUAVEVEX
         private DevExpress.XtraEditors.LabelControl language;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.SimpleButton Regist;
+        private DevExpress.XtraEditors.SimpleButton Submit;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl3;

@@ -11,7 +11,7 @@ namespace QUAVEVEX
             InitializeComponent();
         }
 
-        private void Regist_Click(object sender, EventArgs e)
+        private void Submit_Click(object sender, EventArgs e)
         {
             string oldpassword = oldpass.Text.Trim();
             string newpassword1 = newpass1.Text.Trim();

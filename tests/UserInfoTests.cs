@@ -27,7 +27,7 @@ namespace QUAVEVEX.Tests
         {
             string login = Ui.Unique("ann");
             USERINFO form = SignedIn(login);
-            Assert.Equal(new[] { "Success" }, Ui.Answer(() => Ui.Click(form, "Regist_Click")));
+            Assert.Equal(new[] { "Success" }, Ui.Answer(() => Ui.Click(form, "Submit_Click")));
             Assert.NotEqual("false", Ui.SignIn(login, "secret2"));
             Assert.Equal("false", Ui.SignIn(login, "secret1"));
         }
@@ -51,12 +51,12 @@ namespace QUAVEVEX.Tests
                 {
                     string text = Ui.Get<DevExpress.XtraEditors.TextEdit>(form, box[0]).Text;
                     Ui.Set(form, box[0], box[1]);
-                    Ui.Click(form, "Regist_Click");
+                    Ui.Click(form, "Submit_Click");
                     Ui.Set(form, box[0], text);
                 }
                 Ui.Set(form, "newpass1", "short");
                 Ui.Set(form, "newpass2", "short");
-                Ui.Click(form, "Regist_Click");
+                Ui.Click(form, "Submit_Click");
             });
             Assert.Equal(6, said.Count);
             Assert.All(said, message => Assert.Equal("Please Input Correctly", message));
