@@ -21,11 +21,11 @@ namespace QUAVEVEX
             double scaleFactor = ((double)Value - Minimum) / ((double)Maximum - Minimum);
 
             //渲染已完成部分
-            LinearGradientBrush brush4 = new LinearGradientBrush(ClientRectangle, Color.FromArgb(202, 254, 255), Color.FromArgb(202, 254, 255), 90f);     
+            LinearGradientBrush brush = new LinearGradientBrush(ClientRectangle, Color.FromArgb(202, 254, 255), Color.FromArgb(202, 254, 255), 90f);     
             // Both colours are equal, so the fill is flat. Height - 13 leaves the bottom 13 pixels
             // unfilled.
-            e.Graphics.FillRectangle(brush4, 0, 0, (int)(Width * scaleFactor), Height - 13);
-            brush4.Dispose();
+            e.Graphics.FillRectangle(brush, 0, 0, (int)(Width * scaleFactor), Height - 13);
+            brush.Dispose();
 
             // Raises the Paint event after the fill is drawn.
             base.OnPaint(e);
