@@ -72,17 +72,10 @@ namespace QUAVEVEX
                         case USB.DBT_DEVICEQUERYREMOVEFAILED:
                             break;
                         case USB.DBT_DEVICEREMOVECOMPLETE:
-                            // Cleared first so the list holds only drives still present.
+                            // Cleared first so the list holds only drives still present, which
+                            // the arrival case then lists again.
                             usbname.Clear();
-                            myDrive = System.IO.DriveInfo.GetDrives();
-                            foreach (DriveInfo d in myDrive)
-                            {
-                                if (d.DriveType == DriveType.Removable)
-                                {
-                                    usbname.Add(d.Name.Trim());
-                                }
-                            }
-                            break;
+                            goto case USB.DBT_DEVICEARRIVAL;
                         case USB.DBT_DEVICEREMOVEPENDING:
                             break;
                         case USB.DBT_DEVICETYPESPECIFIC:
